@@ -29,6 +29,8 @@ namespace PokemonGoTool.Tests
     [Fact]
     public void LoadReadsDataFiles()
     {
+      Shared.SpriteInfos = null;
+      Shared.CPMultipliers = null;
       using (MainForm form = ShowForm())
       {
         Assert.Equal(9, Shared.SpriteInfos.Count);
