@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PokemonGoTool;
 using PokemonGoTool.common;
 using Xunit;
 
@@ -21,6 +20,9 @@ namespace PokemonGoTool.Tests
       return form;
     }
 
+    /// <summary>
+    /// 按设计器名称查找控件
+    /// </summary>
     private static T Find<T>(Form form, string name) where T : Control
     {
       return (T)form.Controls.Find(name, true)[0];
