@@ -14,7 +14,7 @@ namespace PokemonGoTool.common
     /// <summary>
     /// 等级
     /// </summary>
-    public double Lvel { get; set; }
+    public double Level { get; set; }
     /// <summary>
     /// CPM值
     /// </summary>

@@ -95,7 +95,7 @@ namespace PokemonGoTool.common
       {
         // A cost with no exact table entry gets a computed list instead, always starting with a
         // level 1 entry.
-        list.Add(new CPMultiplier() { Stardust = stardust, Lvel = 1, CPMValue = 0.094 });
+        list.Add(new CPMultiplier() { Stardust = stardust, Level = 1, CPMValue = 0.094 });
         stardust = stardust - 200;
 
         // Each pass takes one step's cost off the remaining dust. Odd i takes ((i-1)/2+1)*400 and
@@ -110,9 +110,9 @@ namespace PokemonGoTool.common
           // Stops at the first level where the remaining dust drops below zero; an exact zero adds
           // an entry and keeps going.
           if (stardust < 0)
-            list.Add(new CPMultiplier() { Stardust = stardust + 200, Lvel = (double)i, CPMValue = i * 0.5 + 1 });
+            list.Add(new CPMultiplier() { Stardust = stardust + 200, Level = (double)i, CPMValue = i * 0.5 + 1 });
           if (stardust == 0)
-            list.Add(new CPMultiplier() { Stardust = 0, Lvel = (double)i, CPMValue = i * 0.5 + 1 });
+            list.Add(new CPMultiplier() { Stardust = 0, Level = (double)i, CPMValue = i * 0.5 + 1 });
 
           if (stardust < 0)
             break;
@@ -125,7 +125,7 @@ namespace PokemonGoTool.common
         // A cost that is not a multiple of 400 also adds the entry half a level above the match.
         if (current.Stardust % 400 != 0)
         {
-          list.Add(CPMultipliers.Find(a => a.Lvel == current.Lvel + 0.5));
+          list.Add(CPMultipliers.Find(a => a.Level == current.Level + 0.5));
         }
       }
       return list;

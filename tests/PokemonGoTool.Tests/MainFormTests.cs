@@ -61,7 +61,7 @@ namespace PokemonGoTool.Tests
         Find<NumericUpDown>(form, "numStardust").Value = 1300;
         Find<Button>(form, "btnStardust").PerformClick();
         List<CPMultiplier> list = (List<CPMultiplier>)Find<DataGridView>(form, "dgvCpm").DataSource;
-        Assert.Equal(new[] { 11, 11.5 }, list.ConvertAll(a => a.Lvel));
+        Assert.Equal(new[] { 11, 11.5 }, list.ConvertAll(a => a.Level));
       }
     }
 
@@ -77,14 +77,14 @@ namespace PokemonGoTool.Tests
     public void GetStardustCpmInfosRules()
     {
       // 400是400的倍数：只有一项
-      Assert.Equal(3, Assert.Single(Shared.GetStardustCpmInfos(400)).Lvel);
+      Assert.Equal(3, Assert.Single(Shared.GetStardustCpmInfos(400)).Level);
 
       // 1200不在表中：1200-200-800=200，再减1000后小于0，停在i=4
       List<CPMultiplier> list = Shared.GetStardustCpmInfos(1200);
       Assert.Equal(2, list.Count);
-      Assert.Equal(1, list[0].Lvel);
+      Assert.Equal(1, list[0].Level);
       Assert.Equal(0.094, list[0].CPMValue);
-      Assert.Equal(4, list[1].Lvel);
+      Assert.Equal(4, list[1].Level);
       Assert.Equal(-600, list[1].Stardust);
     }
   }
