@@ -43,13 +43,13 @@ namespace PokemonGoTool.common
     /// <summary>
     /// 查找指定宠物信息
     /// </summary>
-    /// <param name="name"></param>
+    /// <param name="code"></param>
     /// <returns></returns>
-    public static SpriteInfo FindSpriteInfo(string name)
+    public static SpriteInfo FindSpriteInfo(string code)
     {
       // Needs InitSpriteInfos to have run first, and every loaded entry must have a Code, since
       // the comparison calls CompareTo on it.
-      int result = SpriteInfos.FindIndex(a => CompareToSpriteInfo(a, new SpriteInfo() { Code = name }) == 0);
+      int result = SpriteInfos.FindIndex(a => CompareToSpriteInfo(a, new SpriteInfo() { Code = code }) == 0);
       if (result < 0)
         return null;
       else
