@@ -110,9 +110,9 @@ namespace PokemonGoTool.common
           // Stops at the first level where the remaining dust drops below zero; an exact zero adds
           // an entry and keeps going.
           if (stardust < 0)
-            list.Add(new CPMultiplier() { Stardust = stardust + 200, Level = (double)i, CPMValue = i * 0.5 + 1 });
+            list.Add(new CPMultiplier() { Stardust = stardust + 200, Level = i, CPMValue = i * 0.5 + 1 });
           if (stardust == 0)
-            list.Add(new CPMultiplier() { Stardust = 0, Level = (double)i, CPMValue = i * 0.5 + 1 });
+            list.Add(new CPMultiplier() { Stardust = 0, Level = i, CPMValue = i * 0.5 + 1 });
 
           if (stardust < 0)
             break;
@@ -141,7 +141,7 @@ namespace PokemonGoTool.common
       // A missing file gives empty text rather than an exception.
       if (!File.Exists(path)) return "";
 
-      System.IO.TextReader textReader = new System.IO.StreamReader(path, System.Text.Encoding.UTF8);
+      TextReader textReader = new StreamReader(path, Encoding.UTF8);
       string content = textReader.ReadToEnd();
       textReader.Close();
 
