@@ -110,9 +110,9 @@ namespace PokemonGoTool.common
           // Stops at the first level where the remaining dust drops below zero; an exact zero adds
           // an entry and keeps going.
           if (stardust < 0)
-            list.Add(new CPMultiplier() { Stardust = stardust + 200, Level = i, CPMValue = i * 0.5 + 1 });
+            list.Add(new CPMultiplier() { Stardust = stardust + 200, Level = i, CPMValue = CPMultipliers.Find(a => a.Level == i * 0.5 + 1).CPMValue });
           if (stardust == 0)
-            list.Add(new CPMultiplier() { Stardust = 0, Level = i, CPMValue = i * 0.5 + 1 });
+            list.Add(new CPMultiplier() { Stardust = 0, Level = i, CPMValue = CPMultipliers.Find(a => a.Level == i * 0.5 + 1).CPMValue });
 
           if (stardust < 0)
             break;

@@ -86,6 +86,8 @@ namespace PokemonGoTool.Tests
       Assert.Equal(0.094, list[0].CPMValue);
       Assert.Equal(4, list[1].Level);
       Assert.Equal(-600, list[1].Stardust);
+      // 计算项的CPM取表中第i项（等级i*0.5+1=3）的CPM值
+      Assert.Equal(0.2157, list[1].CPMValue);
     }
   }
 }
